@@ -25,9 +25,9 @@ public class AnimationInfo {
 	/// Only an atlas whose name equals atlas_name is kept; any other sender leaves atlas unchanged.
 	/// </summary>
 	private void OnAtlasDownloaded(System.Object sender, System.EventArgs e) {
-		if (sender is UIAtlas) {
-			if (((UIAtlas)sender).name == atlas_name) {
-				atlas = ((UIAtlas)sender);
+		if (sender is UIAtlas downloaded) {
+			if (downloaded.name == atlas_name) {
+				atlas = downloaded;
 			}
 		}
 	}
